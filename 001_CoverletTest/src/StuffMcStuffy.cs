@@ -1,9 +1,17 @@
 using System.Diagnostics.CodeAnalysis;
+using Microsoft.Extensions.Logging;
 
 namespace Coverlet_Test;
 
 public class StuffMcStuffy
 {
+    private readonly ILogger<StuffMcStuffy> _logger;
+
+    public StuffMcStuffy(ILogger<StuffMcStuffy> logger)
+    {
+        _logger = logger;
+    }
+
     /// <summary>
     /// Coverage tools honouring this attribute omit DoThis from reports.
     /// </summary>

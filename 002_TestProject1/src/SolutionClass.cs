@@ -1,0 +1,10 @@
+namespace TestProject1
+{
+    public static class SolutionClass
+    {
+        public static int StrLen(string text)
+        {
+            return text.Length;
+        }
+    }
+}
